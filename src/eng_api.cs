@@ -118,7 +118,7 @@ namespace ZalvaLin
 		/// The IntPtr buff form leaves buffer lifetime to the caller, which suits a response the
 		/// engine sends after this call returns.
 		/// </summary>
-		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngSendResponse@24")]
+		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngSendResponse@20")]
 		public static extern int EngSendResponse( ref DSHMSG rmsg,
 												  IntPtr buff,
                                                   uint trid, 
