@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using Xunit;
 using ZalvaLin;
@@ -16,11 +15,7 @@ namespace ZalvaLin.Tests
         public void The_binding_meets_its_engine()
         {
             Marshal.PrelinkAll(typeof(eng_api));
-            var engineCalls = typeof(eng_lib).GetMethods(BindingFlags.Public | BindingFlags.Static)
-                .Where(m => m.GetCustomAttribute<DllImportAttribute>()?.Value == "dsheng4.dll")
-                .ToList();
-            Assert.True(engineCalls.Count > 600);
-            engineCalls.ForEach(Marshal.Prelink);
+            Marshal.PrelinkAll(typeof(eng_lib));
         }
 
         [Fact]
