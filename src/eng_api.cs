@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Text;
 
 namespace ZalvaLin
 {
@@ -1751,7 +1752,7 @@ namespace ZalvaLin
 
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetSubstId@8")]
 		public static extern int EngGetSubstId( int index,
-                                              string substid );
+                                              StringBuilder substid );
 
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetSubstIdIndex@8")]
 		public static extern int EngGetSubstIdIndex( byte[] substid,
@@ -1831,7 +1832,7 @@ namespace ZalvaLin
 
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetSubstLotId@8")]
 		public static extern int EngGetSubstLotId( string substid,
-                                                   string lotid );
+                                                   StringBuilder lotid );
 		
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetSubstLotIdX@8")]
 		public static extern int EngGetSubstLotIdX( int index,
@@ -1855,7 +1856,7 @@ namespace ZalvaLin
 
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetSubstLocId@8")]
 		public static extern int EngGetSubstLocId( string substid,
-                                                   string location );
+                                                   StringBuilder location );
 		
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetSubstLocIdX@8")]
 		public static extern int EngGetSubstLocIdX( int index,
@@ -1879,7 +1880,7 @@ namespace ZalvaLin
 
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetSubstSource@8")]
 		public static extern int EngGetSubstSource( string substid,
-                                                    string source );
+                                                    StringBuilder source );
 		
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetSubstSourceX@8")]
 		public static extern int EngGetSubstSourceX( int index,
@@ -1903,7 +1904,7 @@ namespace ZalvaLin
 
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetSubstDestination@8")]
 		public static extern int EngGetSubstDestination( string substid,
-                                                         string dest );
+                                                         StringBuilder dest );
 		
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetSubstDestinationX@8")]
 		public static extern int EngGetSubstDestinationX( int index,
@@ -1927,7 +1928,7 @@ namespace ZalvaLin
 
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetSubstBatchLocId@8")]
 		public static extern int EngGetSubstBatchLocId( string substid,
-                                                        string blocid );
+                                                        StringBuilder blocid );
 		
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetSubstBatchLocIdX@8")]
 		public static extern int EngGetSubstBatchLocIdX( int index,
@@ -1951,7 +1952,7 @@ namespace ZalvaLin
 
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetSubstPosInBatch@8")]
 		public static extern int EngGetSubstPosInBatch( string substid,
-                                                        string posid );
+                                                        StringBuilder posid );
 		
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetSubstPosInBatchX@8")]
 		public static extern int EngGetSubstPosInBatchX( int index,
@@ -2350,13 +2351,13 @@ namespace ZalvaLin
 		/// <summary>
 		/// device selects which communication device is queried.
 		/// </summary>
-		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetCommDeviceStatus@0")]
+		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetCommDeviceStatus@4")]
 		public static extern int EngGetCommDeviceStatus( int device );
 
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetEqCommDevice@0")]
 		public static extern int EngGetEqCommDevice();
 
-		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetCommPortStatus@0")]
+		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetCommPortStatus@4")]
 		public static extern int EngGetCommPortStatus( int port );
 
 		[DllImportAttribute("dsheng4.dll", EntryPoint="_EngGetEqCommState@0")]

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Text;
 
 
 namespace ZalvaLin
@@ -350,11 +351,11 @@ namespace ZalvaLin
 		[DllImport("dsheng4.dll", EntryPoint="_PrilavelGetTERCMD_PARA@16", CharSet=CharSet.Ansi)]
 		public static extern Int32	PrilavelGetTERCMD_PARA(ref TERCMD_INFO info,Int32 pindex,byte[] cp_name,ref Int32 count);
 		/// <summary>
-		/// Same export, but the string is marshalled as an input-only ANSI copy. Nothing the native
-		/// side writes into cp_name reaches the caller through this overload.
+		/// Same export, with cp_name as a StringBuilder: the name the native side writes comes
+		/// back in it, so give it a capacity for the longest name.
 		/// </summary>
 		[DllImport("dsheng4.dll", EntryPoint="_PrilavelGetTERCMD_PARA@16", CharSet=CharSet.Ansi)]
-		public static extern Int32	PrilavelGetTERCMD_PARA(ref TERCMD_INFO info,Int32 pindex,string cp_name,ref Int32 count);
+		public static extern Int32	PrilavelGetTERCMD_PARA(ref TERCMD_INFO info,Int32 pindex,StringBuilder cp_name,ref Int32 count);
 		/// <summary>
 		/// fmt and asize come back by reference, and the value is copied into cp_val. That array
 		/// must be at least as large as the largest value the call may return.
@@ -374,11 +375,11 @@ namespace ZalvaLin
 		[DllImport("dsheng4.dll", EntryPoint="_PrilavelGetTERCMD_PARA_EXT@28", CharSet=CharSet.Ansi)]
 		public static extern Int32	PrilavelGetTERCMD_PARA_EXT(ref TERCMD_INFO info,Int32 pindex,Int32 pxindex,byte[] cp_name,ref Int32 fmt,ref Int32 asize,byte[] cp_val);
 		/// <summary>
-		/// cp_name is an ANSI input copy here, so any name the native side writes back is lost.
-		/// cp_val is a raw destination address.
+		/// cp_name is a StringBuilder here, which gets back the name the native side writes; give
+		/// it a capacity for the longest name. cp_val is a raw destination address.
 		/// </summary>
 		[DllImport("dsheng4.dll", EntryPoint="_PrilavelGetTERCMD_PARA_EXT@28", CharSet=CharSet.Ansi)]
-		public static extern Int32	PrilavelGetTERCMD_PARA_EXT(ref TERCMD_INFO info,Int32 pindex,Int32 pxindex,string cp_name,ref Int32 fmt,ref Int32 asize,IntPtr cp_val);
+		public static extern Int32	PrilavelGetTERCMD_PARA_EXT(ref TERCMD_INFO info,Int32 pindex,Int32 pxindex,StringBuilder cp_name,ref Int32 fmt,ref Int32 asize,IntPtr cp_val);
 		[DllImport("dsheng4.dll", EntryPoint="_PrilavelGetS3F17ActionObjectIndex@4", CharSet=CharSet.Ansi)]
 		public static extern Int32	PrilavelGetS3F17ActionObjectIndex(ref DSHMSG smsg);
 		[DllImport("dsheng4.dll", EntryPoint="_PrilavelDecodeS3F17@8", CharSet=CharSet.Ansi)]
@@ -554,7 +555,7 @@ namespace ZalvaLin
 		[DllImport("dsheng4.dll", EntryPoint="_PrilavelInitTPORTG_INFO@16", CharSet=CharSet.Ansi)]
 		public static extern void	PrilavelInitTPORTG_INFO(ref TPORTG_INFO info,string paction,string group_name,Int32 para_count);
 		[DllImport("dsheng4.dll", EntryPoint="_PrilavelAddTPORTG_INFO@20", CharSet=CharSet.Ansi)]
-		public static extern Int32	PrilavelAddTPORTG_INFO(ref TPORTG_INFO info,byte[] pname,Int32 fmt,Int32 asize,byte pval);
+		public static extern Int32	PrilavelAddTPORTG_INFO(ref TPORTG_INFO info,byte[] pname,Int32 fmt,Int32 asize,byte[] pval);
 		[DllImport("dsheng4.dll", EntryPoint="_PrilavelAddTPORTG_INFO@20", CharSet=CharSet.Ansi)]
 		public static extern Int32	PrilavelAddTPORTG_INFO(ref TPORTG_INFO info,string pname,Int32 fmt,Int32 asize, IntPtr pval);
 		[DllImport("dsheng4.dll", EntryPoint="_PrilavelDecodeS3F27@8", CharSet=CharSet.Ansi)]
@@ -1669,7 +1670,7 @@ namespace ZalvaLin
 		/// The returned code tells the caller whether the object was signalled or the wait ran out.
 		/// </summary>
 		[DllImport("kernel32.dll", CharSet=CharSet.Ansi)]
-		public static extern UInt32 	WaitForSingleObject(IntPtr h,UInt64 t);
+		public static extern UInt32 	WaitForSingleObject(IntPtr h,UInt32 t);
 		[DllImport("kernel32.dll", CharSet=CharSet.Ansi)]
 		public static extern void 	ReleaseMutex(IntPtr h);
 		/// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Text;
 using Xunit;
 using ZalvaLin;
 using static ZalvaLin.Tests.Bytes;
@@ -313,6 +314,14 @@ namespace ZalvaLin.Tests
             Assert.Equal(0, eng_api.EngDelCarInfoX(b));
             Assert.Equal(0, eng_api.EngDelCarInfo("CAR-C"));
             Assert.Equal(before, eng_api.EngGetCarCount());
+
+            // The string-typed id getter hands the id back to the caller.
+            int subst = -1;
+            Assert.Equal(0, eng_api.EngAllocSubstInfo("SUBST-A", ref subst));
+            var substid = new StringBuilder(32);
+            Assert.Equal(0, eng_api.EngGetSubstId(subst, substid));
+            Assert.Equal("SUBST-A", substid.ToString());
+            Assert.Equal(0, eng_api.EngDelSubstInfoX(subst));
         }
 
         [Fact]

@@ -10,7 +10,7 @@ namespace ZalvaLin.Tests
     {
         const uint WAIT_OBJECT_0 = 0, WAIT_TIMEOUT = 0x102, INFINITE = 0xFFFFFFFF;
 
-        static uint WaitOnAnotherThread(IntPtr handle, ulong ms)
+        static uint WaitOnAnotherThread(IntPtr handle, uint ms)
         {
             uint result = 0xFFFFFFFF;
             var thread = new Thread(() => result = eng_lib.WaitForSingleObject(handle, ms));
