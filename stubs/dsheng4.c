@@ -91,7 +91,7 @@ static int map_get(INTMAP *m, uint32_t key)
     return p ? p->value : 0;
 }
 
-/* ---- job 1: start, stop and set up the engine ---- */
+/* ---- start, stop and set up the engine ---- */
 
 static int s1f13_send;
 static INTMAP data_format;
@@ -110,7 +110,7 @@ void *_EngGetLogHandle$4(int *wm)
     return log_handle;
 }
 
-/* ---- job 2: open and close communication ---- */
+/* ---- open and close communication ---- */
 
 static int comm_state = ST_COMM_DISABLED;
 
@@ -135,7 +135,7 @@ int _EngDisable$12(uint32_t ceid, CallbackDefault callback, uintptr_t upara)
 
 int _EngGetEqCommState$0(void) { return comm_state; }
 
-/* ---- job 3: one store of variables keyed by id; every element is 4 bytes ---- */
+/* ---- one store of variables keyed by id; every element is 4 bytes ---- */
 
 enum { BLOCK_EC = 1, BLOCK_DV = 2, BLOCK_SV = 4, BLOCK_V = 8, BLOCK_ALL = 15 };
 
@@ -221,7 +221,7 @@ VARIABLE_BLOCK(Dv, BLOCK_DV, BLOCK_DV)
 VARIABLE_BLOCK(Sv, BLOCK_SV, BLOCK_SV)
 VARIABLE_BLOCK(V, BLOCK_V, BLOCK_ALL)
 
-/* ---- job 4: collection event and alarm enable flags ---- */
+/* ---- collection event and alarm enable flags ---- */
 
 static INTMAP ce_enabled, al_enabled;
 
@@ -230,7 +230,7 @@ int _EngGetCeEnabled$4(uint32_t ceid) { return map_get(&ce_enabled, ceid); }
 int _EngSetAlEnabled$8(uint32_t alid, int on_off) { return map_put(&al_enabled, alid, on_off); }
 int _EngGetAlEnabled$4(uint32_t alid) { return map_get(&al_enabled, alid); }
 
-/* ---- jobs 4 and 8: one table of ids and slots per block ---- */
+/* ---- one table of ids and slots per block ---- */
 
 typedef struct {
     char *id;        /* NULL: the slot is free */
@@ -376,7 +376,7 @@ OBJECT_TABLE(Prj, prjobs)       OBJECT_COUNT(Prj, prjobs)       OBJECT_STATE(Prj
 OBJECT_TABLE(Rtc, reticles)                                     OBJECT_STATE(Rtc, reticles, 0)
 OBJECT_TABLE(Pod, pods)                                         OBJECT_STATE(Pod, pods, 0)
 
-/* ---- job 5: report alarms and events ---- */
+/* ---- report alarms and events ---- */
 
 static int notify(uint32_t id, CallbackId callback, uintptr_t upara)
 {
@@ -401,7 +401,7 @@ int _EngNotifyAnEvent$12(uint32_t ceid, CallbackId callback, uintptr_t upara)
     return notify(ceid, callback, upara);
 }
 
-/* ---- job 6: send a message to the host; the reply is S(n)F(n+1) with no body ---- */
+/* ---- send a message to the host; the reply is S(n)F(n+1) with no body ---- */
 
 int _EngSendPrimary$16(DSHMSG *smsg, void *rmsg, CallbackMsg callback, uintptr_t upara)
 {
@@ -415,7 +415,7 @@ int _EngSendPrimary$16(DSHMSG *smsg, void *rmsg, CallbackMsg callback, uintptr_t
     return 0;
 }
 
-/* ---- job 7: receive host messages and answer them ---- */
+/* ---- receive host messages and answer them ---- */
 
 static int *registered;        /* stream, function, stream, function, ... */
 static int registered_pairs;
@@ -456,7 +456,7 @@ int _EngSendResponse$20(DSHMSG *rmsg, void *buff, uint32_t trid, CallbackMsg cal
     return 0;
 }
 
-/* ---- job 9: TV_VALUE_LIST; orders count from 0 ---- */
+/* ---- TV_VALUE_LIST; orders count from 0 ---- */
 
 void _PrilavelInitTV_VALUE_LIST$8(TV_VALUE_LIST *list, int count)
 {
@@ -512,7 +512,7 @@ void _PrilavelFreeTV_VALUE_LIST$4(TV_VALUE_LIST *list)
     memset(list, 0, sizeof *list);
 }
 
-/* ---- job 10: a ring of max_list pointers kept in the caller's TPrilavelList ---- */
+/* ---- a ring of max_list pointers kept in the caller's TPrilavelList ---- */
 
 void _PrilavelInitList$12(TPrilavelList *list, int max_list, int wtime)
 {
@@ -561,7 +561,7 @@ void _PrilavelTermList$4(TPrilavelList *list)
     list->max_list = list->count = list->pptr = list->gptr = 0;
 }
 
-/* ---- job 11: message buffers ---- */
+/* ---- message buffers ---- */
 
 void _PrilavelSetupMsgForSend$24(DSHMSG *smsg, int s, int f, int wbit, void *buff, int len)
 {

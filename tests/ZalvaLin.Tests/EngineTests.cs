@@ -9,7 +9,7 @@ using static ZalvaLin.Tests.Bytes;
 
 namespace ZalvaLin.Tests
 {
-    /// <summary>Jobs 1 to 8 of ../shared/JOBS.md, through eng_api as an equipment program calls it.</summary>
+    /// <summary>The engine calls of eng_api, as an equipment program makes them.</summary>
     public class EngineTests
     {
         [Fact]

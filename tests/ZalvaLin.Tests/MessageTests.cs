@@ -6,7 +6,7 @@ using static ZalvaLin.Tests.Bytes;
 
 namespace ZalvaLin.Tests
 {
-    /// <summary>Jobs 9 to 11 of ../shared/JOBS.md, through eng_lib.</summary>
+    /// <summary>eng_lib's message-body helpers, list queue and message buffers.</summary>
     public class MessageTests
     {
         [Fact]

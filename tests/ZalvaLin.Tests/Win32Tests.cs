@@ -5,7 +5,7 @@ using ZalvaLin;
 
 namespace ZalvaLin.Tests
 {
-    /// <summary>Job 12 of ../shared/JOBS.md: eng_lib's user32 and kernel32 calls.</summary>
+    /// <summary>eng_lib's user32 and kernel32 calls.</summary>
     public class Win32Tests
     {
         const uint WAIT_OBJECT_0 = 0, WAIT_TIMEOUT = 0x102, INFINITE = 0xFFFFFFFF;
