@@ -100,8 +100,8 @@ static int log_wm;
 
 int _EngSetS1F13_SEND$4(int x) { s1f13_send = x; return 0; }
 int _EngGetS1F13_SEND$0(void) { return s1f13_send; }
-int _EngSetDataFormat$8(int x, int format) { return map_put(&data_format, (uint32_t)x, format); }
-int _EngGetDataFormat$4(int x) { return map_get(&data_format, (uint32_t)x); }
+int _EngSetDataFormat$8(int x, int format) { return map_put(&data_format, x, format); }
+int _EngGetDataFormat$4(int x) { return map_get(&data_format, x); }
 void _EngSetLogHandle$8(void *handle, int wm) { log_handle = handle; log_wm = wm; }
 
 void *_EngGetLogHandle$4(int *wm)

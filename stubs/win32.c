@@ -110,7 +110,7 @@ uint32_t WaitForSingleObject(OBJECT *o, uint32_t t)
     struct timespec deadline;
     clock_gettime(CLOCK_MONOTONIC, &deadline);
     deadline.tv_sec += t / 1000;
-    deadline.tv_nsec += (long)(t % 1000) * 1000000L;
+    deadline.tv_nsec += (t % 1000) * 1000000L;
     if (deadline.tv_nsec >= 1000000000L) {
         deadline.tv_sec++;
         deadline.tv_nsec -= 1000000000L;
